@@ -1,6 +1,7 @@
 using System;
 using ATSIICore.DefaultSettings;
 using ConfigurationEditor.View;
+using ConfigurationEditor.View.Data;
 using GenericGUI;
 using AlraLio.ColorEnumerations;
 using AlraLio.Localization;
@@ -16,11 +17,11 @@ namespace ConfigurationEditor
     public class ControllerSystemSettings
     {
         private readonly ISystemSettingsView _systemSettingsView;
-        private readonly ISystemSettings _modelSystemSettings;
+        private readonly IModelSystemSettings _modelSystemSettings;
         private readonly Shower m_shower;
         private readonly IConfigurationSettings _configSettings;
 
-        public ControllerSystemSettings(ISystemSettingsView systemSettingsView, ISystemSettings modelSystemSettings, IConfigurationSettings configSettings, Shower shower)
+        public ControllerSystemSettings(ISystemSettingsView systemSettingsView, IModelSystemSettings modelSystemSettings, IConfigurationSettings configSettings, Shower shower)
         {
             _systemSettingsView = systemSettingsView;
             _modelSystemSettings = modelSystemSettings;

@@ -4,8 +4,8 @@ using ColorBar;
 using ConfigurationEditor.View.Data;
 using ConfigurationEditor.View.UI;
 using GenericGUI;
-using XRite.ColorEnumerations;
-using XRite.Localization;
+using AlraLio.ColorEnumerations;
+using AlraLio.Localization;
 
 namespace ConfigurationEditor.View
 {

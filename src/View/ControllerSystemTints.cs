@@ -2,8 +2,8 @@ using GenericGUI;
 using System;
 using System.Linq;
 using ATSIICore.DefaultSettings;
-using XRite.ColorEnumerations;
-using XRite.Localization;
+using AlraLio.ColorEnumerations;
+using AlraLio.Localization;
 
 namespace ConfigurationEditor.View
 {

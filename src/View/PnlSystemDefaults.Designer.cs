@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using XRite.UI;
-using XRite.UI.Scalable.Control;
+using AlraLio.UI;
+using AlraLio.UI.Scalable.Control;
 using ComponentResourceManager = System.ComponentModel.ComponentResourceManager;
 
 namespace ConfigurationEditor.View
@@ -20,41 +20,41 @@ namespace ConfigurationEditor.View
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof (PnlSystemDefaults));
-            this._grpbx = new XRite.UI.TigerStudio.RoundedCornerGroupBox();
-            this._lblDecimalPlaces = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._radioBtn3Digits = new XRite.UI.TigerStudio.Buttons.BtnRadio();
-            this._radioBtn2Digits = new XRite.UI.TigerStudio.Buttons.BtnRadio();
-            this.scalableRadioButtonPanel1 = new XRite.UI.Scalable.Control.ScalableRadioButtonPanel();
-            this._lblCTV = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnCTV = new XRite.UI.TigerStudio.Buttons.BtnConfigTints();
-            this._lblRange = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblTolerances = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblInstructions = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblPrintContrast = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblDeltaE = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblTrap = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblBrightness = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblGrayness = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnGrayness = new XRite.UI.TigerStudio.Buttons.BtnConfigGrayness();
-            this._lblTints = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblHueError = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblDotGain = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lblGrayBalance = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnPrintContrast = new XRite.UI.TigerStudio.Buttons.BtnConfigPrintContrast();
-            this._btnDeltaE = new XRite.UI.TigerStudio.Buttons.BtnConfigDeltaE();
-            this._btnBrightness = new XRite.UI.TigerStudio.Buttons.BtnConfigBrightness();
-            this._btnTrap = new XRite.UI.TigerStudio.Buttons.BtnConfigTrap();
-            this._btnTints = new XRite.UI.TigerStudio.Buttons.BtnConfigTints();
-            this._btnHueError = new XRite.UI.TigerStudio.Buttons.BtnConfigHueError();
-            this._btnDotGain = new XRite.UI.TigerStudio.Buttons.BtnConfigDotGain();
-            this._btnGrayBalance = new XRite.UI.TigerStudio.Buttons.BtnConfigGrayBalance();
-            this._lblDensity = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._btnDensity = new XRite.UI.TigerStudio.Buttons.BtnConfigDensity();
-            this._divider = new XRite.UI.TigerStudio.VerticalDivider();
-            this._rangeWidget = new XRite.UI.TigerStudio.TarTolWidget();
-            this._toleranceWidget = new XRite.UI.TigerStudio.TarTolWidget();
-            this._lbl2Digits = new XRite.UI.Scalable.Control.ScalableLabel();
-            this._lbl3Digits = new XRite.UI.Scalable.Control.ScalableLabel();
+            this._grpbx = new AlraLio.UI.TigerStudio.RoundedCornerGroupBox();
+            this._lblDecimalPlaces = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._radioBtn3Digits = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
+            this._radioBtn2Digits = new AlraLio.UI.TigerStudio.Buttons.BtnRadio();
+            this.scalableRadioButtonPanel1 = new AlraLio.UI.Scalable.Control.ScalableRadioButtonPanel();
+            this._lblCTV = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnCTV = new AlraLio.UI.TigerStudio.Buttons.BtnConfigTints();
+            this._lblRange = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblTolerances = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblInstructions = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblPrintContrast = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblDeltaE = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblTrap = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblBrightness = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblGrayness = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnGrayness = new AlraLio.UI.TigerStudio.Buttons.BtnConfigGrayness();
+            this._lblTints = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblHueError = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblDotGain = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lblGrayBalance = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnPrintContrast = new AlraLio.UI.TigerStudio.Buttons.BtnConfigPrintContrast();
+            this._btnDeltaE = new AlraLio.UI.TigerStudio.Buttons.BtnConfigDeltaE();
+            this._btnBrightness = new AlraLio.UI.TigerStudio.Buttons.BtnConfigBrightness();
+            this._btnTrap = new AlraLio.UI.TigerStudio.Buttons.BtnConfigTrap();
+            this._btnTints = new AlraLio.UI.TigerStudio.Buttons.BtnConfigTints();
+            this._btnHueError = new AlraLio.UI.TigerStudio.Buttons.BtnConfigHueError();
+            this._btnDotGain = new AlraLio.UI.TigerStudio.Buttons.BtnConfigDotGain();
+            this._btnGrayBalance = new AlraLio.UI.TigerStudio.Buttons.BtnConfigGrayBalance();
+            this._lblDensity = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._btnDensity = new AlraLio.UI.TigerStudio.Buttons.BtnConfigDensity();
+            this._divider = new AlraLio.UI.TigerStudio.VerticalDivider();
+            this._rangeWidget = new AlraLio.UI.TigerStudio.TarTolWidget();
+            this._toleranceWidget = new AlraLio.UI.TigerStudio.TarTolWidget();
+            this._lbl2Digits = new AlraLio.UI.Scalable.Control.ScalableLabel();
+            this._lbl3Digits = new AlraLio.UI.Scalable.Control.ScalableLabel();
             this._grpbx.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -109,9 +109,9 @@ namespace ConfigurationEditor.View
             this._lblDecimalPlaces.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblDecimalPlaces.Name = "_lblDecimalPlaces";
             this._lblDecimalPlaces.PaintBorder = false;
-            this._lblDecimalPlaces.XRiteFontSize = EFontSize.Medium;
-            this._lblDecimalPlaces.XRiteFontStyle = EFontStyle.Bold;
-            this._lblDecimalPlaces.XRiteFontType = EFontType.Normal;
+            this._lblDecimalPlaces.AlraLioFontSize = EFontSize.Medium;
+            this._lblDecimalPlaces.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblDecimalPlaces.AlraLioFontType = EFontType.Normal;
             // 
             // _radioBtn3Digits
             // 
@@ -125,9 +125,9 @@ namespace ConfigurationEditor.View
             this._radioBtn3Digits.Selected = false;
             this._radioBtn3Digits.TextVerticalCentered = true;
             this._radioBtn3Digits.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._radioBtn3Digits.XRiteFontSize = EFontSize.Small;
-            this._radioBtn3Digits.XRiteFontStyle = EFontStyle.Normal;
-            this._radioBtn3Digits.XRiteFontType = EFontType.Normal;
+            this._radioBtn3Digits.AlraLioFontSize = EFontSize.Small;
+            this._radioBtn3Digits.AlraLioFontStyle = EFontStyle.Normal;
+            this._radioBtn3Digits.AlraLioFontType = EFontType.Normal;
             this._radioBtn3Digits.Click += new System.EventHandler(On3DigitsSelected);
             // 
             // _radioBtn2Digits
@@ -142,9 +142,9 @@ namespace ConfigurationEditor.View
             this._radioBtn2Digits.Selected = false;
             this._radioBtn2Digits.TextVerticalCentered = true;
             this._radioBtn2Digits.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._radioBtn2Digits.XRiteFontSize = EFontSize.Small;
-            this._radioBtn2Digits.XRiteFontStyle = EFontStyle.Normal;
-            this._radioBtn2Digits.XRiteFontType = EFontType.Normal;
+            this._radioBtn2Digits.AlraLioFontSize = EFontSize.Small;
+            this._radioBtn2Digits.AlraLioFontStyle = EFontStyle.Normal;
+            this._radioBtn2Digits.AlraLioFontType = EFontType.Normal;
             this._radioBtn2Digits.Click += new System.EventHandler(On2DigitsSelected);
             // 
             // scalableRadioButtonPanel1
@@ -165,9 +165,9 @@ namespace ConfigurationEditor.View
             this._lblCTV.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblCTV.Name = "_lblCTV";
             this._lblCTV.PaintBorder = false;
-            this._lblCTV.XRiteFontSize = EFontSize.Medium;
-            this._lblCTV.XRiteFontStyle = EFontStyle.Bold;
-            this._lblCTV.XRiteFontType = EFontType.Normal;
+            this._lblCTV.AlraLioFontSize = EFontSize.Medium;
+            this._lblCTV.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblCTV.AlraLioFontType = EFontType.Normal;
             // 
             // _btnCTV
             // 
@@ -181,9 +181,9 @@ namespace ConfigurationEditor.View
             this._btnCTV.Selected = false;
             this._btnCTV.TextVerticalCentered = true;
             this._btnCTV.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnCTV.XRiteFontSize = EFontSize.Small;
-            this._btnCTV.XRiteFontStyle = EFontStyle.Normal;
-            this._btnCTV.XRiteFontType = EFontType.Normal;
+            this._btnCTV.AlraLioFontSize = EFontSize.Small;
+            this._btnCTV.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnCTV.AlraLioFontType = EFontType.Normal;
             this._btnCTV.Click += new System.EventHandler(this.OnCTVClicked);
             // 
             // _lblRange
@@ -195,9 +195,9 @@ namespace ConfigurationEditor.View
             this._lblRange.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblRange.Name = "_lblRange";
             this._lblRange.PaintBorder = false;
-            this._lblRange.XRiteFontSize = EFontSize.Medium;
-            this._lblRange.XRiteFontStyle = EFontStyle.Bold;
-            this._lblRange.XRiteFontType = EFontType.Normal;
+            this._lblRange.AlraLioFontSize = EFontSize.Medium;
+            this._lblRange.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblRange.AlraLioFontType = EFontType.Normal;
             // 
             // _lblTolerances
             // 
@@ -208,9 +208,9 @@ namespace ConfigurationEditor.View
             this._lblTolerances.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblTolerances.Name = "_lblTolerances";
             this._lblTolerances.PaintBorder = false;
-            this._lblTolerances.XRiteFontSize = EFontSize.Medium;
-            this._lblTolerances.XRiteFontStyle = EFontStyle.Bold;
-            this._lblTolerances.XRiteFontType = EFontType.Normal;
+            this._lblTolerances.AlraLioFontSize = EFontSize.Medium;
+            this._lblTolerances.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblTolerances.AlraLioFontType = EFontType.Normal;
             // 
             // _lblInstructions
             // 
@@ -221,9 +221,9 @@ namespace ConfigurationEditor.View
             this._lblInstructions.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblInstructions.Name = "_lblInstructions";
             this._lblInstructions.PaintBorder = false;
-            this._lblInstructions.XRiteFontSize = EFontSize.Small;
-            this._lblInstructions.XRiteFontStyle = EFontStyle.Bold;
-            this._lblInstructions.XRiteFontType = EFontType.Normal;
+            this._lblInstructions.AlraLioFontSize = EFontSize.Small;
+            this._lblInstructions.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblInstructions.AlraLioFontType = EFontType.Normal;
             // 
             // _lblPrintContrast
             // 
@@ -234,9 +234,9 @@ namespace ConfigurationEditor.View
             this._lblPrintContrast.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblPrintContrast.Name = "_lblPrintContrast";
             this._lblPrintContrast.PaintBorder = false;
-            this._lblPrintContrast.XRiteFontSize = EFontSize.Medium;
-            this._lblPrintContrast.XRiteFontStyle = EFontStyle.Bold;
-            this._lblPrintContrast.XRiteFontType = EFontType.Normal;
+            this._lblPrintContrast.AlraLioFontSize = EFontSize.Medium;
+            this._lblPrintContrast.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblPrintContrast.AlraLioFontType = EFontType.Normal;
             // 
             // _lblDeltaE
             // 
@@ -247,9 +247,9 @@ namespace ConfigurationEditor.View
             this._lblDeltaE.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblDeltaE.Name = "_lblDeltaE";
             this._lblDeltaE.PaintBorder = false;
-            this._lblDeltaE.XRiteFontSize = EFontSize.Medium;
-            this._lblDeltaE.XRiteFontStyle = EFontStyle.Bold;
-            this._lblDeltaE.XRiteFontType = EFontType.Normal;
+            this._lblDeltaE.AlraLioFontSize = EFontSize.Medium;
+            this._lblDeltaE.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblDeltaE.AlraLioFontType = EFontType.Normal;
             // 
             // _lblTrap
             // 
@@ -260,9 +260,9 @@ namespace ConfigurationEditor.View
             this._lblTrap.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblTrap.Name = "_lblTrap";
             this._lblTrap.PaintBorder = false;
-            this._lblTrap.XRiteFontSize = EFontSize.Medium;
-            this._lblTrap.XRiteFontStyle = EFontStyle.Bold;
-            this._lblTrap.XRiteFontType = EFontType.Normal;
+            this._lblTrap.AlraLioFontSize = EFontSize.Medium;
+            this._lblTrap.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblTrap.AlraLioFontType = EFontType.Normal;
             // 
             // _lblBrightness
             // 
@@ -273,9 +273,9 @@ namespace ConfigurationEditor.View
             this._lblBrightness.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblBrightness.Name = "_lblBrightness";
             this._lblBrightness.PaintBorder = false;
-            this._lblBrightness.XRiteFontSize = EFontSize.Medium;
-            this._lblBrightness.XRiteFontStyle = EFontStyle.Bold;
-            this._lblBrightness.XRiteFontType = EFontType.Normal;
+            this._lblBrightness.AlraLioFontSize = EFontSize.Medium;
+            this._lblBrightness.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblBrightness.AlraLioFontType = EFontType.Normal;
             // 
             // _lblGrayness
             // 
@@ -286,9 +286,9 @@ namespace ConfigurationEditor.View
             this._lblGrayness.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblGrayness.Name = "_lblGrayness";
             this._lblGrayness.PaintBorder = false;
-            this._lblGrayness.XRiteFontSize = EFontSize.Medium;
-            this._lblGrayness.XRiteFontStyle = EFontStyle.Bold;
-            this._lblGrayness.XRiteFontType = EFontType.Normal;
+            this._lblGrayness.AlraLioFontSize = EFontSize.Medium;
+            this._lblGrayness.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblGrayness.AlraLioFontType = EFontType.Normal;
             // 
             // _btnGrayness
             // 
@@ -302,9 +302,9 @@ namespace ConfigurationEditor.View
             this._btnGrayness.Selected = false;
             this._btnGrayness.TextVerticalCentered = true;
             this._btnGrayness.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnGrayness.XRiteFontSize = EFontSize.VerySmall;
-            this._btnGrayness.XRiteFontStyle = EFontStyle.Normal;
-            this._btnGrayness.XRiteFontType = EFontType.Normal;
+            this._btnGrayness.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnGrayness.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnGrayness.AlraLioFontType = EFontType.Normal;
             this._btnGrayness.Click += new System.EventHandler(this.OnGraynessClicked);
             // 
             // _lblTints
@@ -316,9 +316,9 @@ namespace ConfigurationEditor.View
             this._lblTints.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblTints.Name = "_lblTints";
             this._lblTints.PaintBorder = false;
-            this._lblTints.XRiteFontSize = EFontSize.Medium;
-            this._lblTints.XRiteFontStyle = EFontStyle.Bold;
-            this._lblTints.XRiteFontType = EFontType.Normal;
+            this._lblTints.AlraLioFontSize = EFontSize.Medium;
+            this._lblTints.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblTints.AlraLioFontType = EFontType.Normal;
             // 
             // _lblHueError
             // 
@@ -329,9 +329,9 @@ namespace ConfigurationEditor.View
             this._lblHueError.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblHueError.Name = "_lblHueError";
             this._lblHueError.PaintBorder = false;
-            this._lblHueError.XRiteFontSize = EFontSize.Medium;
-            this._lblHueError.XRiteFontStyle = EFontStyle.Bold;
-            this._lblHueError.XRiteFontType = EFontType.Normal;
+            this._lblHueError.AlraLioFontSize = EFontSize.Medium;
+            this._lblHueError.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblHueError.AlraLioFontType = EFontType.Normal;
             // 
             // _lblDotGain
             // 
@@ -342,9 +342,9 @@ namespace ConfigurationEditor.View
             this._lblDotGain.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblDotGain.Name = "_lblDotGain";
             this._lblDotGain.PaintBorder = false;
-            this._lblDotGain.XRiteFontSize = EFontSize.Medium;
-            this._lblDotGain.XRiteFontStyle = EFontStyle.Bold;
-            this._lblDotGain.XRiteFontType = EFontType.Normal;
+            this._lblDotGain.AlraLioFontSize = EFontSize.Medium;
+            this._lblDotGain.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblDotGain.AlraLioFontType = EFontType.Normal;
             // 
             // _lblGrayBalance
             // 
@@ -355,9 +355,9 @@ namespace ConfigurationEditor.View
             this._lblGrayBalance.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblGrayBalance.Name = "_lblGrayBalance";
             this._lblGrayBalance.PaintBorder = false;
-            this._lblGrayBalance.XRiteFontSize = EFontSize.Medium;
-            this._lblGrayBalance.XRiteFontStyle = EFontStyle.Bold;
-            this._lblGrayBalance.XRiteFontType = EFontType.Normal;
+            this._lblGrayBalance.AlraLioFontSize = EFontSize.Medium;
+            this._lblGrayBalance.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblGrayBalance.AlraLioFontType = EFontType.Normal;
             // 
             // _btnPrintContrast
             // 
@@ -371,9 +371,9 @@ namespace ConfigurationEditor.View
             this._btnPrintContrast.Selected = false;
             this._btnPrintContrast.TextVerticalCentered = true;
             this._btnPrintContrast.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnPrintContrast.XRiteFontSize = EFontSize.VerySmall;
-            this._btnPrintContrast.XRiteFontStyle = EFontStyle.Normal;
-            this._btnPrintContrast.XRiteFontType = EFontType.Normal;
+            this._btnPrintContrast.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnPrintContrast.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnPrintContrast.AlraLioFontType = EFontType.Normal;
             this._btnPrintContrast.Click += new System.EventHandler(this.OnPrintContrastClicked);
             // 
             // _btnDeltaE
@@ -388,9 +388,9 @@ namespace ConfigurationEditor.View
             this._btnDeltaE.Selected = false;
             this._btnDeltaE.TextVerticalCentered = true;
             this._btnDeltaE.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnDeltaE.XRiteFontSize = EFontSize.VerySmall;
-            this._btnDeltaE.XRiteFontStyle = EFontStyle.Normal;
-            this._btnDeltaE.XRiteFontType = EFontType.Normal;
+            this._btnDeltaE.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnDeltaE.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnDeltaE.AlraLioFontType = EFontType.Normal;
             this._btnDeltaE.Click += new System.EventHandler(this.OnDeltaEClicked);
             // 
             // _btnBrightness
@@ -405,9 +405,9 @@ namespace ConfigurationEditor.View
             this._btnBrightness.Selected = false;
             this._btnBrightness.TextVerticalCentered = true;
             this._btnBrightness.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnBrightness.XRiteFontSize = EFontSize.VerySmall;
-            this._btnBrightness.XRiteFontStyle = EFontStyle.Normal;
-            this._btnBrightness.XRiteFontType = EFontType.Normal;
+            this._btnBrightness.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnBrightness.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnBrightness.AlraLioFontType = EFontType.Normal;
             this._btnBrightness.Click += new System.EventHandler(this.OnBrightnessClicked);
             // 
             // _btnTrap
@@ -422,9 +422,9 @@ namespace ConfigurationEditor.View
             this._btnTrap.Selected = false;
             this._btnTrap.TextVerticalCentered = true;
             this._btnTrap.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnTrap.XRiteFontSize = EFontSize.VerySmall;
-            this._btnTrap.XRiteFontStyle = EFontStyle.Normal;
-            this._btnTrap.XRiteFontType = EFontType.Normal;
+            this._btnTrap.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnTrap.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnTrap.AlraLioFontType = EFontType.Normal;
             this._btnTrap.Click += new System.EventHandler(this.OnTrapClicked);
             // 
             // _btnTints
@@ -439,9 +439,9 @@ namespace ConfigurationEditor.View
             this._btnTints.Selected = false;
             this._btnTints.TextVerticalCentered = true;
             this._btnTints.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnTints.XRiteFontSize = EFontSize.VerySmall;
-            this._btnTints.XRiteFontStyle = EFontStyle.Normal;
-            this._btnTints.XRiteFontType = EFontType.Normal;
+            this._btnTints.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnTints.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnTints.AlraLioFontType = EFontType.Normal;
             this._btnTints.Click += new System.EventHandler(this.OnTintsClicked);
             // 
             // _btnHueError
@@ -456,9 +456,9 @@ namespace ConfigurationEditor.View
             this._btnHueError.Selected = false;
             this._btnHueError.TextVerticalCentered = true;
             this._btnHueError.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnHueError.XRiteFontSize = EFontSize.VerySmall;
-            this._btnHueError.XRiteFontStyle = EFontStyle.Normal;
-            this._btnHueError.XRiteFontType = EFontType.Normal;
+            this._btnHueError.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnHueError.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnHueError.AlraLioFontType = EFontType.Normal;
             this._btnHueError.Click += new System.EventHandler(this.OnHueErrorClicked);
             // 
             // _btnDotGain
@@ -473,9 +473,9 @@ namespace ConfigurationEditor.View
             this._btnDotGain.Selected = false;
             this._btnDotGain.TextVerticalCentered = true;
             this._btnDotGain.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnDotGain.XRiteFontSize = EFontSize.VerySmall;
-            this._btnDotGain.XRiteFontStyle = EFontStyle.Normal;
-            this._btnDotGain.XRiteFontType = EFontType.Normal;
+            this._btnDotGain.AlraLioFontSize = EFontSize.VerySmall;
+            this._btnDotGain.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnDotGain.AlraLioFontType = EFontType.Normal;
             this._btnDotGain.Click += new System.EventHandler(this.OnDotGainClicked);
             // 
             // _btnGrayBalance
@@ -490,9 +490,9 @@ namespace ConfigurationEditor.View
             this._btnGrayBalance.Selected = false;
             this._btnGrayBalance.TextVerticalCentered = true;
             this._btnGrayBalance.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnGrayBalance.XRiteFontSize = EFontSize.Small;
-            this._btnGrayBalance.XRiteFontStyle = EFontStyle.Normal;
-            this._btnGrayBalance.XRiteFontType = EFontType.Normal;
+            this._btnGrayBalance.AlraLioFontSize = EFontSize.Small;
+            this._btnGrayBalance.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnGrayBalance.AlraLioFontType = EFontType.Normal;
             this._btnGrayBalance.Click += new System.EventHandler(this.OnGrayBalanceClicked);
             // 
             // _lblDensity
@@ -504,9 +504,9 @@ namespace ConfigurationEditor.View
             this._lblDensity.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lblDensity.Name = "_lblDensity";
             this._lblDensity.PaintBorder = false;
-            this._lblDensity.XRiteFontSize = EFontSize.Medium;
-            this._lblDensity.XRiteFontStyle = EFontStyle.Bold;
-            this._lblDensity.XRiteFontType = EFontType.Normal;
+            this._lblDensity.AlraLioFontSize = EFontSize.Medium;
+            this._lblDensity.AlraLioFontStyle = EFontStyle.Bold;
+            this._lblDensity.AlraLioFontType = EFontType.Normal;
             // 
             // _btnDensity
             // 
@@ -520,9 +520,9 @@ namespace ConfigurationEditor.View
             this._btnDensity.Selected = false;
             this._btnDensity.TextVerticalCentered = true;
             this._btnDensity.TransparentColor = System.Drawing.Color.FromArgb(255, 0, 0);
-            this._btnDensity.XRiteFontSize = EFontSize.Small;
-            this._btnDensity.XRiteFontStyle = EFontStyle.Normal;
-            this._btnDensity.XRiteFontType = EFontType.Normal;
+            this._btnDensity.AlraLioFontSize = EFontSize.Small;
+            this._btnDensity.AlraLioFontStyle = EFontStyle.Normal;
+            this._btnDensity.AlraLioFontType = EFontType.Normal;
             this._btnDensity.Click += new System.EventHandler(this.OnDensityClicked);
             // 
             // _divider
@@ -564,9 +564,9 @@ namespace ConfigurationEditor.View
             this._lbl2Digits.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lbl2Digits.Name = "_lbl2Digits";
             this._lbl2Digits.PaintBorder = false;
-            this._lbl2Digits.XRiteFontSize = EFontSize.Medium;
-            this._lbl2Digits.XRiteFontStyle = EFontStyle.Bold;
-            this._lbl2Digits.XRiteFontType = EFontType.Normal;
+            this._lbl2Digits.AlraLioFontSize = EFontSize.Medium;
+            this._lbl2Digits.AlraLioFontStyle = EFontStyle.Bold;
+            this._lbl2Digits.AlraLioFontType = EFontType.Normal;
             // 
             // _lbl3Digits
             // 
@@ -577,9 +577,9 @@ namespace ConfigurationEditor.View
             this._lbl3Digits.ForeColor = System.Drawing.Color.FromArgb(91, 91, 91);
             this._lbl3Digits.Name = "_lbl3Digits";
             this._lbl3Digits.PaintBorder = false;
-            this._lbl3Digits.XRiteFontSize = EFontSize.Medium;
-            this._lbl3Digits.XRiteFontStyle = EFontStyle.Bold;
-            this._lbl3Digits.XRiteFontType = EFontType.Normal;
+            this._lbl3Digits.AlraLioFontSize = EFontSize.Medium;
+            this._lbl3Digits.AlraLioFontStyle = EFontStyle.Bold;
+            this._lbl3Digits.AlraLioFontType = EFontType.Normal;
             // 
             // PnlSystemDefaults
             // 
@@ -593,38 +593,38 @@ namespace ConfigurationEditor.View
             this.ResumeLayout(false);
         }
 
-        private XRite.UI.TigerStudio.RoundedCornerGroupBox _grpbx;
-        private XRite.UI.TigerStudio.VerticalDivider _divider;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigDensity _btnDensity;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblDensity;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblPrintContrast;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblDeltaE;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblTrap;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblBrightness;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblGrayness;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigGrayness _btnGrayness;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblTints;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblHueError;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblDotGain;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblGrayBalance;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigPrintContrast _btnPrintContrast;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigDeltaE _btnDeltaE;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigBrightness _btnBrightness;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigTrap _btnTrap;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigTints _btnTints;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigHueError _btnHueError;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigDotGain _btnDotGain;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigGrayBalance _btnGrayBalance;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblTolerances;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblInstructions;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblRange;
-        private XRite.UI.TigerStudio.TarTolWidget _toleranceWidget;
-        private XRite.UI.TigerStudio.TarTolWidget _rangeWidget;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblCTV;
-        private XRite.UI.TigerStudio.Buttons.BtnConfigTints _btnCTV;
-        private XRite.UI.Scalable.Control.ScalableLabel _lblDecimalPlaces;
-        private XRite.UI.TigerStudio.Buttons.BtnRadio _radioBtn3Digits;
-        private XRite.UI.TigerStudio.Buttons.BtnRadio _radioBtn2Digits;
+        private AlraLio.UI.TigerStudio.RoundedCornerGroupBox _grpbx;
+        private AlraLio.UI.TigerStudio.VerticalDivider _divider;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigDensity _btnDensity;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblDensity;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblPrintContrast;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblDeltaE;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblTrap;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblBrightness;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblGrayness;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigGrayness _btnGrayness;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblTints;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblHueError;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblDotGain;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblGrayBalance;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigPrintContrast _btnPrintContrast;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigDeltaE _btnDeltaE;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigBrightness _btnBrightness;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigTrap _btnTrap;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigTints _btnTints;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigHueError _btnHueError;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigDotGain _btnDotGain;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigGrayBalance _btnGrayBalance;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblTolerances;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblInstructions;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblRange;
+        private AlraLio.UI.TigerStudio.TarTolWidget _toleranceWidget;
+        private AlraLio.UI.TigerStudio.TarTolWidget _rangeWidget;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblCTV;
+        private AlraLio.UI.TigerStudio.Buttons.BtnConfigTints _btnCTV;
+        private AlraLio.UI.Scalable.Control.ScalableLabel _lblDecimalPlaces;
+        private AlraLio.UI.TigerStudio.Buttons.BtnRadio _radioBtn3Digits;
+        private AlraLio.UI.TigerStudio.Buttons.BtnRadio _radioBtn2Digits;
         private ScalableRadioButtonPanel scalableRadioButtonPanel1;
         private ScalableLabel _lbl3Digits;
         private ScalableLabel _lbl2Digits;

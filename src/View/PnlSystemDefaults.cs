@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
 using ConfigurationEditor.View.UI;
-using XRite.Utility;
+using AlraLio.Utility;
 
 namespace ConfigurationEditor.View
 {
-    public partial class PnlSystemDefaults : XRite.UI.Scalable.Control.ScalablePanel, ISystemDefaultsView
+    public partial class PnlSystemDefaults : AlraLio.UI.Scalable.Control.ScalablePanel, ISystemDefaultsView
     {
         /// <summary>
         /// Radio states come from the stored INI setting, where true means three decimal places.

@@ -229,21 +229,21 @@ namespace ConfigurationEditor.View
             {
                 switch (eGrayBalanceType)
                 {
-                    case EGrayBalanceType.EGrayBalanceType1:
+                    case EGrayBalanceType.NEUTRAL:
                         this._edtbxGb1Ink1.SetValue(grayBalanceTints.ITintPercentage1);
 
                         this._edtbxGb1Ink2.SetValue(grayBalanceTints.ITintPercentage2);
 
                         this._edtbxGb1Ink3.SetValue(grayBalanceTints.ITintPercentage3);
                         break;
-                    case EGrayBalanceType.EGrayBalanceType2:
+                    case EGrayBalanceType.YELLOW_BLUE:
                         this._edtbxGb2Ink1.SetValue(grayBalanceTints.ITintPercentage1);
 
                         this._edtbxGb2Ink2.SetValue(grayBalanceTints.ITintPercentage2);
 
                         this._edtbxGb2Ink3.SetValue(grayBalanceTints.ITintPercentage3);
                         break;
-                    case EGrayBalanceType.EGrayBalanceType3:
+                    case EGrayBalanceType.MAGENTA_GREEN:
                         this._edtbxGb3Ink1.SetValue(grayBalanceTints.ITintPercentage1);
 
                         this._edtbxGb3Ink2.SetValue(grayBalanceTints.ITintPercentage2);
@@ -330,48 +330,48 @@ namespace ConfigurationEditor.View
         /// <summary>
         /// Gray-balance events are numbered by ink column, not by set. Each carries the set as its
         /// first argument. For example, editing set 2, ink 3 raises
-        /// GrayBalanceTint3ValuesChanged(EGrayBalanceType2, value). Handlers that swap the two will
+        /// GrayBalanceTint3ValuesChanged(YELLOW_BLUE, value). Handlers that swap the two will
         /// update the wrong cell.
         /// </summary>
         private void OnGrayBalance1Ink1Changed(double obj)
         {
-            this.GrayBalanceTint1ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType1, (int) obj);
+            this.GrayBalanceTint1ValuesChanged?.Invoke(EGrayBalanceType.NEUTRAL, (int) obj);
         }
 
         private void OnGrayBalance1Ink2Changed(double obj)
         {
-            this.GrayBalanceTint2ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType1, (int)obj);
+            this.GrayBalanceTint2ValuesChanged?.Invoke(EGrayBalanceType.NEUTRAL, (int)obj);
         }
 
         private void OnGrayBalance1Ink3Changed(double obj)
         {
-            this.GrayBalanceTint3ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType1, (int)obj);
+            this.GrayBalanceTint3ValuesChanged?.Invoke(EGrayBalanceType.NEUTRAL, (int)obj);
         }
         private void OnGrayBalance2Ink1Changed(double obj)
         {
-            this.GrayBalanceTint1ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType2, (int)obj);
+            this.GrayBalanceTint1ValuesChanged?.Invoke(EGrayBalanceType.YELLOW_BLUE, (int)obj);
         }
         private void OnGrayBalance2Ink2Changed(double obj)
         {
-            this.GrayBalanceTint2ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType2, (int)obj);
+            this.GrayBalanceTint2ValuesChanged?.Invoke(EGrayBalanceType.YELLOW_BLUE, (int)obj);
         }
 
         private void OnGrayBalance2Ink3Changed(double obj)
         {
-            this.GrayBalanceTint3ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType2, (int)obj);
+            this.GrayBalanceTint3ValuesChanged?.Invoke(EGrayBalanceType.YELLOW_BLUE, (int)obj);
         }
         private void OnGrayBalance3Ink1Changed(double obj)
         {
-            this.GrayBalanceTint1ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType3, (int)obj);
+            this.GrayBalanceTint1ValuesChanged?.Invoke(EGrayBalanceType.MAGENTA_GREEN, (int)obj);
         }
         private void OnGrayBalance3Ink2Changed(double obj)
         {
-            this.GrayBalanceTint2ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType3, (int)obj);
+            this.GrayBalanceTint2ValuesChanged?.Invoke(EGrayBalanceType.MAGENTA_GREEN, (int)obj);
         }
 
         private void OnGrayBalance3Ink3Changed(double obj)
         {
-            this.GrayBalanceTint3ValuesChanged?.Invoke(EGrayBalanceType.EGrayBalanceType3, (int)obj);
+            this.GrayBalanceTint3ValuesChanged?.Invoke(EGrayBalanceType.MAGENTA_GREEN, (int)obj);
         }
         #endregion
         #region Overrides

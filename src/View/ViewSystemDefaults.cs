@@ -7,8 +7,8 @@ using ATSIICore.TargetTolerance;
 using ColorBar;
 using ConfigurationEditor.View.Data;
 using GenericGUI;
-using XRite.ColorEnumerations;
-using XRite.Localization;
+using AlraLio.ColorEnumerations;
+using AlraLio.Localization;
 
 namespace ConfigurationEditor.View
 {

@@ -1,4 +1,4 @@
-using XRite.ColorEnumerations;
+using AlraLio.ColorEnumerations;
 
 namespace ConfigurationEditor.View.Data
 {
