@@ -238,13 +238,18 @@ namespace ATSIICore.Help
                 MessageBox.Show(m_owner, "The help file " + m_path + " was not found.", "Help");
                 return;
             }
-            var html = File.ReadAllText(m_path);
-            var title = Regex.Match(html, "<title>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline).Groups[1].Value;
-            var text = Regex.Replace(html, "<title>.*?</title>|<[^>]+>", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-            text = Regex.Replace(WebUtility.HtmlDecode(text), @"\s*\n\s*", "\r\n\r\n").Trim();
+            var html = Regex.Replace(File.ReadAllText(m_path), @"\s+", " ");
+            var title = Regex.Match(html, "<title>(.*?)</title>", RegexOptions.IgnoreCase).Groups[1].Value;
+            var text = Regex.Replace(html, @"</(p|h\d)>", "\r\n\r\n", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, "<title>.*?</title>|<[^>]+>", "", RegexOptions.IgnoreCase);
+            text = Regex.Replace(WebUtility.HtmlDecode(text), @" *\r\n *", "\r\n").Trim();
             using (var dialog = new Form { Text = title, Size = new Size(700, 500), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false })
             {
+                var close = new Button { Text = "Close", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
                 dialog.Controls.Add(new TextBox { Text = text, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Dock = DockStyle.Fill });
+                dialog.Controls.Add(close);
+                dialog.CancelButton = close;
+                dialog.ActiveControl = close;
                 dialog.ShowDialog(m_owner);
             }
         }

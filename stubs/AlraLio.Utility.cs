@@ -172,17 +172,16 @@ namespace AlraLio.Utility.Application
         {
             var pidFile = Path.Combine(FileLocationHelper.DataFolder, "ConfigurationEditor.pid");
             var current = Process.GetCurrentProcess();
-            if (File.Exists(pidFile) && int.TryParse(File.ReadAllText(pidFile), out var pid) && pid != current.Id && IsRunning(pid, current.ProcessName))
+            if (File.Exists(pidFile) && int.TryParse(File.ReadAllText(pidFile), out var pid) && pid != current.Id && IsRunning(pid))
                 Environment.Exit(0);
             File.WriteAllText(pidFile, current.Id.ToString());
         }
 
-        private static bool IsRunning(int pid, string processName)
+        private static bool IsRunning(int pid)
         {
             try
             {
-                var process = Process.GetProcessById(pid);
-                return !process.HasExited && process.ProcessName == processName;
+                return !Process.GetProcessById(pid).HasExited;
             }
             catch (ArgumentException)
             {
