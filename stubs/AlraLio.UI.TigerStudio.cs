@@ -285,7 +285,7 @@ namespace AlraLio.UI.TigerStudio.ListBox
     /// </summary>
     public class ScalableListBox : ScalablePanel
     {
-        private readonly System.Windows.Forms.ListBox m_list = new System.Windows.Forms.ListBox { Dock = DockStyle.Fill, IntegralHeight = false, Font = new Font(FontFamily.GenericSansSerif, 11f) };
+        private readonly System.Windows.Forms.ListBox m_list = new System.Windows.Forms.ListBox { Dock = DockStyle.Fill, IntegralHeight = false, Font = new Font(FontFamily.GenericSansSerif, 11f), ItemHeight = 24 };
         private readonly List<ListBoxItem> m_items = new List<ListBoxItem>();
         private bool m_updating;
 

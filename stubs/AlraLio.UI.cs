@@ -144,6 +144,7 @@ namespace AlraLio.UI.Scalable.Form
             {
                 m_currentItem.Text = value;
                 Refresh();
+                Application.DoEvents();
             }
         }
 
@@ -151,7 +152,7 @@ namespace AlraLio.UI.Scalable.Form
         {
             m_title.Text = settings.Title;
             Show();
-            Refresh();
+            Application.DoEvents();
         }
 
         public void CloseSplashScreen()
