@@ -206,9 +206,6 @@ namespace AlraLio.UI.TigerStudio.Buttons
     public class BtnTigerStudio : Button
     {
         private bool m_selected;
-        private EFontSize m_fontSize = EFontSize.Regular;
-        private EFontStyle m_fontStyle;
-        private EFontType m_fontType;
 
         public Image Icon { get; set; }
         public Point IconLocation { get; set; }
@@ -224,22 +221,14 @@ namespace AlraLio.UI.TigerStudio.Buttons
             set { m_selected = value; Invalidate(); }
         }
 
-        public EFontSize AlraLioFontSize
-        {
-            get => m_fontSize;
-            set { m_fontSize = value; Font = FontFactory.Create(m_fontSize, m_fontStyle, m_fontType); }
-        }
+        public EFontSize AlraLioFontSize { get; set; } = EFontSize.Regular;
+        public EFontStyle AlraLioFontStyle { get; set; }
+        public EFontType AlraLioFontType { get; set; }
 
-        public EFontStyle AlraLioFontStyle
+        protected override void OnCreateControl()
         {
-            get => m_fontStyle;
-            set { m_fontStyle = value; Font = FontFactory.Create(m_fontSize, m_fontStyle, m_fontType); }
-        }
-
-        public EFontType AlraLioFontType
-        {
-            get => m_fontType;
-            set { m_fontType = value; Font = FontFactory.Create(m_fontSize, m_fontStyle, m_fontType); }
+            Font = FontFactory.Create(AlraLioFontSize, AlraLioFontStyle, AlraLioFontType);
+            base.OnCreateControl();
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -85,29 +85,18 @@ namespace AlraLio.UI.Scalable.Control
 
     public class ScalableLabel : Label
     {
-        private EFontSize m_fontSize = EFontSize.Regular;
-        private EFontStyle m_fontStyle;
-        private EFontType m_fontType;
 
         public Color BorderColor { get; set; }
         public bool PaintBorder { get; set; }
 
-        public EFontSize AlraLioFontSize
-        {
-            get => m_fontSize;
-            set { m_fontSize = value; Font = FontFactory.Create(m_fontSize, m_fontStyle, m_fontType); }
-        }
+        public EFontSize AlraLioFontSize { get; set; } = EFontSize.Regular;
+        public EFontStyle AlraLioFontStyle { get; set; }
+        public EFontType AlraLioFontType { get; set; }
 
-        public EFontStyle AlraLioFontStyle
+        protected override void OnCreateControl()
         {
-            get => m_fontStyle;
-            set { m_fontStyle = value; Font = FontFactory.Create(m_fontSize, m_fontStyle, m_fontType); }
-        }
-
-        public EFontType AlraLioFontType
-        {
-            get => m_fontType;
-            set { m_fontType = value; Font = FontFactory.Create(m_fontSize, m_fontStyle, m_fontType); }
+            Font = FontFactory.Create(AlraLioFontSize, AlraLioFontStyle, AlraLioFontType);
+            base.OnCreateControl();
         }
 
         protected override void OnPaint(PaintEventArgs e)
