@@ -33,9 +33,10 @@ namespace ATSIICore
 
     public static class ApplicationOptions
     {
+        /// <summary>From the application type given to ATSIIAppsHelper.SetApplicationType.</summary>
         public static bool IsDensityOnly()
         {
-            return new ApplicationTypeModel().ApplicationType == ApplicationType.DensityOnly;
+            return ATSIIAppsHelper.ApplicationType == ApplicationType.DensityOnly;
         }
     }
 
@@ -143,11 +144,11 @@ namespace ATSIICore
     public static class ATSIIAppsHelper
     {
         private static ATS2IniFile m_ats2IniFile;
-        private static ApplicationType m_applicationType;
+        internal static ApplicationType ApplicationType { get; private set; }
 
         public static void SetApplicationType(ApplicationType applicationType)
         {
-            m_applicationType = applicationType;
+            ApplicationType = applicationType;
         }
 
         public static void SetATS2IniFile(ATS2IniFile ats2IniFile)

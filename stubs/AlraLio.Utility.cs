@@ -31,7 +31,7 @@ namespace AlraLio.Utility.DB
 {
     public static class DataBaseConnectionSingleton
     {
-        public const string DatabaseFileName = "Settings.db";
+        private const string DatabaseFileName = "Settings.db";
         private const string SchemaFileName = "Database.sql";
         private static DbConnection m_connection;
 
