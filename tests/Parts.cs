@@ -137,16 +137,18 @@ namespace ConfigurationEditor.Tests
         public override void PopupMessageBoxWithTitle(string text, string title) => Messages.Add(title + ": " + text);
     }
 
-    /// <summary>Default settings kept in memory, with every tolerance store recorded.</summary>
+    /// <summary>Default settings kept in memory, with every tolerance store recorded; an unreadable pair fails to load.</summary>
     public class MemoryDataSource : IDefaultSettingsDataSource
     {
         public readonly List<(EAttributeType, EPatchType, TarTolData)> Stored = new List<(EAttributeType, EPatchType, TarTolData)>();
         public readonly Dictionary<(EAttributeType, EPatchType), TarTolData> Tolerances = new Dictionary<(EAttributeType, EPatchType), TarTolData>();
         public readonly Dictionary<EGrayBalanceType, GrayBalanceTintValues> GrayBalance = new Dictionary<EGrayBalanceType, GrayBalanceTintValues>();
+        public readonly HashSet<(EAttributeType, EPatchType)> Unreadable = new HashSet<(EAttributeType, EPatchType)>();
         public int[] Tints = { 1, 2, 50 };
 
         public TarTolData LoadDefaultTargetTolerance(EAttributeType attributeType, EPatchType patchType, DeviceMeasurementCondition condition) =>
-            Tolerances.TryGetValue((attributeType, patchType), out var data) ? data : new TarTolData(0, 0, 0);
+            Unreadable.Contains((attributeType, patchType)) ? throw new InvalidCastException("Specified cast is not valid.")
+            : Tolerances.TryGetValue((attributeType, patchType), out var data) ? data : new TarTolData(0, 0, 0);
 
         public void StoreDefaultTargetTolerance(TarTolData data, EAttributeType attributeType, EPatchType patchType)
         {

@@ -28,13 +28,28 @@ namespace ConfigurationEditor.Tests
 
                 Parts.Click(parts.Find<BtnTigerStudio>("_btnGrayBalance"));
 
-                var selected = parts.Find<RoundedCornerGroupBox>("_grpbx").Controls.OfType<BtnTigerStudio>()
-                    .Where(b => !(b is BtnRadio) && b.Selected).Select(b => b.Name);
-                Assert.Equal(new[] { "_btnGrayBalance" }, selected);
+                Assert.Equal(new[] { "_btnGrayBalance" }, SelectedTypes(parts));
                 Assert.Equal(new[] { "1.10", "2.20" }, Parts.Boxes(parts.Find<TarTolWidget>("_toleranceWidget")).Take(2).Select(b => b.Text));
                 Assert.True(parts.Find<TarTolWidget>("_rangeWidget").Visible);
                 Assert.Equal("3.30", Parts.Boxes(parts.Find<TarTolWidget>("_rangeWidget"))[1].Text);
             }
+        }
+
+        [Fact]
+        public void AFailedLoadGoesBackToTheShownTypeAndAnEditIsStoredUnderIt()
+        {
+            var dataSource = new MemoryDataSource { Unreadable = { (EAttributeType.TRAP, EPatchType.TRAP), (EAttributeType.NONE, EPatchType.GRAY_BALANCE) } };
+            dataSource.Tolerances[(EAttributeType.GRAY_BALANCE, EPatchType.GRAY_BALANCE)] = new TarTolData(1.1, 2.2, 0);
+            using (var parts = new Parts(dataSource: dataSource))
+            {
+                Parts.Click(parts.Find<BtnTigerStudio>("_btnTrap"));
+                Parts.Click(parts.Find<BtnTigerStudio>("_btnGrayBalance"));
+                Assert.Equal(2, parts.Shower.Messages.Count);
+                Assert.Equal(new[] { "_btnDensity" }, SelectedTypes(parts));
+                Parts.Type(Parts.Boxes(parts.Find<TarTolWidget>("_toleranceWidget"))[0], "0.07");
+            }
+            Assert.Equal(new[] { (EAttributeType.DENSITY, EPatchType.SOLID, 0.07, 0.0) },
+                dataSource.Stored.Select(s => (s.Item1, s.Item2, s.Item3.ActionTolerance, s.Item3.ControlTolerance)));
         }
 
         [Fact]
@@ -107,6 +122,9 @@ namespace ConfigurationEditor.Tests
             }
             Assert.False(ATSIIAppsHelper.GetATS2IniFile().GetDisplayPrecision());
         }
+
+        private static string[] SelectedTypes(Parts parts) => parts.Find<RoundedCornerGroupBox>("_grpbx").Controls.OfType<BtnTigerStudio>()
+            .Where(b => !(b is BtnRadio) && b.Selected).Select(b => b.Name).ToArray();
 
         private static (double, double) Pair(TarTolData data) => (data.ActionTolerance, data.ControlTolerance);
     }

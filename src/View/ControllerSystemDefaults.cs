@@ -77,6 +77,7 @@ namespace ConfigurationEditor.View
         /// </summary>
         private void OnCalculationSelectedEvent(ECalculationType eCalculationType)
         {
+            var previousCalculationType = _currentCalculationType;
             try
             {
                 _currentCalculationType = eCalculationType;
@@ -107,10 +108,10 @@ namespace ConfigurationEditor.View
                     // Gray balance is the only type with a range: it comes from the NONE attribute
                     // on gray-balance patches, and OnRangeEvent writes that same pair.
                     case ECalculationType.GRAY_BALANCE:
-                        _systemDefaultsView.ToleranceData = _dataSource.LoadDefaultTargetTolerance(
-                            EAttributeType.GRAY_BALANCE, EPatchType.GRAY_BALANCE, deviceMeasurementCondition);
                         _systemDefaultsView.RangeData = _dataSource.LoadDefaultTargetTolerance(EAttributeType.NONE,
                             EPatchType.GRAY_BALANCE, deviceMeasurementCondition);
+                        _systemDefaultsView.ToleranceData = _dataSource.LoadDefaultTargetTolerance(
+                            EAttributeType.GRAY_BALANCE, EPatchType.GRAY_BALANCE, deviceMeasurementCondition);
                         _systemDefaultsView.RangeVisible = true;
                         break;
 
@@ -160,8 +161,11 @@ namespace ConfigurationEditor.View
             }
             catch (Exception exception)
             {
-                // Load failures are shown to the user rather than thrown, so the selection stays
-                // changed even when the view keeps the previous tolerance data.
+                // Load failures are shown to the user rather than thrown. The view still shows the
+                // previous type's tolerance data, so the selection goes back to that type and an
+                // edit is stored under its keys.
+                _currentCalculationType = previousCalculationType;
+                _systemDefaultsView.SelectCalculationControl(_currentCalculationType);
                 _shower.PopupErrorMessageBox(exception);
             }
         }
