@@ -134,11 +134,11 @@ namespace ConfigurationEditor
 
                 // Each controller wires itself to its panel's events in its constructor; the
                 // instances are kept alive by those subscriptions, not by these locals.
-                var _ = new ControllerSystemSettings(pnlSystemSettings, model, configSettings, shower);
-                var dd = new ControllerSystemDefaults(pnlSystemDefaults, defaultSettings, isDensityOnly, shower);
+                var controllerSystemSettings = new ControllerSystemSettings(pnlSystemSettings, model, configSettings, shower);
+                var controllerSystemDefaults = new ControllerSystemDefaults(pnlSystemDefaults, defaultSettings, isDensityOnly, shower);
                 // The tints controller gets its own data source instance, separate from the one
                 // given to the defaults controller.
-                var ff = new ControllerSystemTints(pnlSystemTints, new DefaultSettingsDataSourceFactory().CreateDefaultSettingsDataSource(), shower);
+                var controllerSystemTints = new ControllerSystemTints(pnlSystemTints, new DefaultSettingsDataSourceFactory().CreateDefaultSettingsDataSource(), shower);
 
                 // Closed only after all panels are built, so the splash screen covers the slow
                 // startup work.
@@ -173,7 +173,7 @@ namespace ConfigurationEditor
         /// </summary>
         private void OnClose()
         {
-            ((Shower)m_appLoader.Shower).PopupMessageBox(ResourceBundleConfigurationEditor.GetResourceBundleConfigurationEditor().GetString("Please restart other applications for settings to take effect."));
+            m_appLoader.Shower.PopupMessageBox(ResourceBundleConfigurationEditor.GetResourceBundleConfigurationEditor().GetString("Please restart other applications for settings to take effect."));
         }
 
         private static string GetLocalizedString(string key)
