@@ -552,7 +552,7 @@ namespace ConfigurationEditor.View
             this._toleranceWidget.Name = "_toleranceWidget";
             this._toleranceWidget.Selected = false;
             this._toleranceWidget.TargetVisible = false;
-            this._toleranceWidget.ActionToleranceModified += new System.Action<double>(OnActionValueChangd);
+            this._toleranceWidget.ActionToleranceModified += new System.Action<double>(OnActionValueChanged);
             this._toleranceWidget.ControlToleranceModified += new System.Action<double>(OnControlValueChanged);
             // 
             // _lbl2Digits

@@ -243,7 +243,7 @@ namespace ConfigurationEditor.View
         /// <summary>
         /// Listeners get no value and read ToleranceData to find the new action tolerance.
         /// </summary>
-        private void OnActionValueChangd(double obj)
+        private void OnActionValueChanged(double obj)
         {
             ActionToleranceSelected?.Invoke();
         }
