@@ -86,15 +86,15 @@ namespace ConfigurationEditor.View
         {
             SynchronizedInvokeHelper.ExecuteOnCreateThread(this, new MethodInvoker(() =>
             {
-                var resBung = ResourceBundleConfigurationEditor.GetResourceBundleConfigurationEditor();
+                var resourceBundle = ResourceBundleConfigurationEditor.GetResourceBundleConfigurationEditor();
                 _densityStatuses.Clear();
                 _lstbxDensityStatus.ClearItems();
-                foreach (var observer in densityStatuses)
+                foreach (var densityStatus in densityStatuses)
                 {
                     // The density text is looked up in the resource bundle by the enum's name, so
                     // the shown name is the localized one rather than the raw value.
-                    var listBoxItem = new ListBoxItem(resBung.GetString(observer.ToString()));
-                    _densityStatuses.Add(observer, listBoxItem);
+                    var listBoxItem = new ListBoxItem(resourceBundle.GetString(densityStatus.ToString()));
+                    _densityStatuses.Add(densityStatus, listBoxItem);
                     _lstbxDensityStatus.AddItem(listBoxItem);
                 }
             }));
